@@ -24,6 +24,7 @@ namespace ELLATRA.AutoBackup
             this.sbtnConfig = new DevExpress.XtraEditors.SimpleButton();
             this.sbtnSave = new DevExpress.XtraEditors.SimpleButton();
             this.sbtnMinimize = new DevExpress.XtraEditors.SimpleButton();
+            this.sbtnExit = new DevExpress.XtraEditors.SimpleButton();
             this.sbtnChooseFolder = new DevExpress.XtraEditors.SimpleButton();
             this.lblFolderPath = new DevExpress.XtraEditors.LabelControl();
             this.timeSun2 = new DevExpress.XtraEditors.TimeEdit();
@@ -96,6 +97,7 @@ namespace ELLATRA.AutoBackup
             this.layoutControlItem29 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem30 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem35 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem31 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem32 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem33 = new DevExpress.XtraLayout.LayoutControlItem();
             this.emptySpaceItem3 = new DevExpress.XtraLayout.EmptySpaceItem();
@@ -178,6 +180,7 @@ namespace ELLATRA.AutoBackup
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem29)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem30)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem35)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem31)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem32)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem33)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem3)).BeginInit();
@@ -198,6 +201,7 @@ namespace ELLATRA.AutoBackup
             this.layoutControl1.Controls.Add(this.sbtnConfig);
             this.layoutControl1.Controls.Add(this.sbtnSave);
             this.layoutControl1.Controls.Add(this.sbtnMinimize);
+            this.layoutControl1.Controls.Add(this.sbtnExit);
             this.layoutControl1.Controls.Add(this.sbtnChooseFolder);
             this.layoutControl1.Controls.Add(this.lblFolderPath);
             this.layoutControl1.Controls.Add(this.timeSun2);
@@ -315,6 +319,18 @@ namespace ELLATRA.AutoBackup
             this.sbtnMinimize.TabIndex = 35;
             this.sbtnMinimize.Text = "Minimize";
             this.sbtnMinimize.Click += new System.EventHandler(this.sbtnMinimize_Click);
+            // 
+            // sbtnExit
+            // 
+            this.sbtnExit.Appearance.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
+            this.sbtnExit.Appearance.Options.UseFont = true;
+            this.sbtnExit.Location = new System.Drawing.Point(182, 426);
+            this.sbtnExit.Name = "sbtnExit";
+            this.sbtnExit.Size = new System.Drawing.Size(128, 56);
+            this.sbtnExit.StyleController = this.layoutControl1;
+            this.sbtnExit.TabIndex = 34;
+            this.sbtnExit.Text = "Exit";
+            this.sbtnExit.Click += new System.EventHandler(this.sbtnExit_Click);
             // 
             // sbtnChooseFolder
             // 
@@ -745,6 +761,7 @@ namespace ELLATRA.AutoBackup
             this.emptySpaceItem1,
             this.layoutControlGroup9,
             this.layoutControlItem32,
+            this.layoutControlItem31,
             this.layoutControlItem33,
             this.emptySpaceItem3,
             this.layoutControlItem34,
@@ -1204,6 +1221,17 @@ namespace ELLATRA.AutoBackup
             this.layoutControlItem32.TextSize = new System.Drawing.Size(0, 0);
             this.layoutControlItem32.TextVisible = false;
             // 
+            // layoutControlItem31
+            // 
+            this.layoutControlItem31.Control = this.sbtnExit;
+            this.layoutControlItem31.Location = new System.Drawing.Point(170, 414);
+            this.layoutControlItem31.MinSize = new System.Drawing.Size(80, 26);
+            this.layoutControlItem31.Name = "layoutControlItem31";
+            this.layoutControlItem31.Size = new System.Drawing.Size(132, 60);
+            this.layoutControlItem31.SizeConstraintsType = DevExpress.XtraLayout.SizeConstraintsType.Custom;
+            this.layoutControlItem31.TextSize = new System.Drawing.Size(0, 0);
+            this.layoutControlItem31.TextVisible = false;
+            // 
             // layoutControlItem33
             // 
             this.layoutControlItem33.Control = this.sbtnSave;
@@ -1219,9 +1247,9 @@ namespace ELLATRA.AutoBackup
             // emptySpaceItem3
             // 
             this.emptySpaceItem3.AllowHotTrack = false;
-            this.emptySpaceItem3.Location = new System.Drawing.Point(170, 414);
+            this.emptySpaceItem3.Location = new System.Drawing.Point(302, 414);
             this.emptySpaceItem3.Name = "emptySpaceItem3";
-            this.emptySpaceItem3.Size = new System.Drawing.Size(218, 60);
+            this.emptySpaceItem3.Size = new System.Drawing.Size(86, 60);
             this.emptySpaceItem3.TextSize = new System.Drawing.Size(0, 0);
             // 
             // layoutControlItem34
@@ -1379,6 +1407,7 @@ namespace ELLATRA.AutoBackup
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem29)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem30)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem35)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem31)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem32)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem33)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem3)).EndInit();
@@ -1466,6 +1495,8 @@ namespace ELLATRA.AutoBackup
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem30;
         private DevExpress.XtraEditors.SimpleButton sbtnSave;
         private DevExpress.XtraEditors.SimpleButton sbtnMinimize;
+        private DevExpress.XtraEditors.SimpleButton sbtnExit;
+        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem31;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem32;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem33;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem3;
