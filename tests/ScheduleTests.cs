@@ -43,6 +43,11 @@ namespace ELLATRA.AutoBackup.Tests
                 .Invoke(form, new object[] { null, EventArgs.Empty });
         }
 
+        private static void AssertBackedUp(frmSchedule form)
+        {
+            Assert.True(PumpUntil(() => Status(form).EndsWith("Backup database successfull...")), Status(form));
+        }
+
         private static int ConfigCount()
         {
             using (var db = new TaiDataContext())
@@ -122,7 +127,7 @@ namespace ELLATRA.AutoBackup.Tests
             WithDialogs(() => Click(form, "sbtnSave"));
 
             Click(form, "sbtnBackup");
-            Assert.True(PumpUntil(() => Status(form).EndsWith("Backup database successfull...")), Status(form));
+            AssertBackedUp(form);
 
             string file = Directory.GetFiles(folder).Single();
             Assert.Matches(@"^Backup_Test_\d{14}\.bak$", Path.GetFileName(file));
@@ -146,7 +151,7 @@ namespace ELLATRA.AutoBackup.Tests
             SetSlot(form, DateTime.Today.DayOfWeek, DateTime.Now);
 
             Tick(form);
-            Assert.True(PumpUntil(() => Status(form).EndsWith("Backup database successfull...")), Status(form));
+            AssertBackedUp(form);
             Assert.Single(Directory.GetFiles(folder, "TimerTest_*.bak"));
             Close(form);
         }
@@ -195,7 +200,7 @@ namespace ELLATRA.AutoBackup.Tests
             Get<LabelControl>(form, "lblFolderPath").Text = folder;
             Assert.Equal(new[] { "Save Successfull!" }, WithDialogs(() => Click(form, "sbtnSave")));
             Click(form, "sbtnBackup");
-            Assert.True(PumpUntil(() => Status(form).EndsWith("Backup database successfull...")), Status(form));
+            AssertBackedUp(form);
             Assert.Single(Directory.GetFiles(folder, "FirstStart_*.bak"));
             Close(form);
         }

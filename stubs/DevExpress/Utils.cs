@@ -4,11 +4,11 @@ using System.Drawing;
 
 namespace DevExpress.Utils
 {
-    public enum DefaultBoolean { Default, True, False }
+    public enum DefaultBoolean { Default, True }
 
-    public enum HorzAlignment { Default, Near, Center, Far }
+    public enum HorzAlignment { Default, Center }
 
-    public enum VertAlignment { Default, Top, Center, Bottom }
+    public enum VertAlignment { Default, Center }
 
     /// <summary>
     /// Font and text alignment of a control; the owner is told of each change so it can apply them.
@@ -93,8 +93,8 @@ namespace DevExpress.Utils
         /// <summary>The two alignments as one ContentAlignment; Default reads as top left.</summary>
         public ContentAlignment ToContentAlignment()
         {
-            int column = hAlignment == HorzAlignment.Center ? 1 : hAlignment == HorzAlignment.Far ? 2 : 0;
-            int row = vAlignment == VertAlignment.Center ? 1 : vAlignment == VertAlignment.Bottom ? 2 : 0;
+            int column = hAlignment == HorzAlignment.Center ? 1 : 0;
+            int row = vAlignment == VertAlignment.Center ? 1 : 0;
             return (ContentAlignment)(1 << (row * 4 + column));
         }
     }

@@ -14,7 +14,7 @@ namespace DevExpress.XtraEditors
     /// <summary>What an editor's StyleController may be set to, such as a LayoutControl.</summary>
     public interface IStyleController { }
 
-    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+    public enum LabelAutoSizeMode { Default, Vertical }
 
     public class SimpleButton : Button
     {
