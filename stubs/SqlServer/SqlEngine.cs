@@ -106,7 +106,6 @@ namespace SqlServer
     public class Session
     {
         private readonly SqlEngine engine;
-        private string loginDatabase;
         private List<Token> tokens;
         private int position;
         private Dictionary<string, object> parameters;
@@ -122,17 +121,14 @@ namespace SqlServer
 
         public void Use(string name)
         {
-            loginDatabase = name;
             Database = engine.Find(name, true);
         }
 
-        /// <summary>Back to the login's database, rolling back what was left open.</summary>
+        /// <summary>Rolls back what was left open; the database stays the login's, as nothing changes it.</summary>
         public void Reset()
         {
             if (TransactionId != 0)
                 Rollback();
-            if (loginDatabase != null)
-                Database = engine.Find(loginDatabase, true);
         }
 
         public void Begin()
