@@ -128,15 +128,21 @@ namespace ELLATRA.AutoBackup
             {
                 // Any failure reading or deleting the old value is swallowed. The SetValue below
                 // is outside the try, so its failure reaches the Load handler.
-                var value = Registry.CurrentUser.OpenSubKey(key, true).GetValue(file);
-                if (value != null)
+                using (var run = Registry.CurrentUser.OpenSubKey(key, true))
                 {
-                    Registry.CurrentUser.OpenSubKey(key, true).DeleteValue(file);
+                    var value = run.GetValue(file);
+                    if (value != null)
+                    {
+                        run.DeleteValue(file);
+                    }
                 }
             }
             catch { }
 
-            Registry.CurrentUser.OpenSubKey(key, true).SetValue(file, DirFile.GetRootPath(file));
+            using (var run = Registry.CurrentUser.OpenSubKey(key, true))
+            {
+                run.SetValue(file, DirFile.GetRootPath(file));
+            }
         }
 
         /// <summary>
@@ -495,20 +501,24 @@ namespace ELLATRA.AutoBackup
                             // into the text.
                             string Script = " backup database @database to disk = @disk ";
 
-                            SqlConnection sqlConnection = new SqlConnection(settings);
-                            sqlConnection.Open();
+                            using (SqlConnection sqlConnection = new SqlConnection(settings))
+                            {
+                                sqlConnection.Open();
 
-                            SqlCommand cmd = new SqlCommand(Script, sqlConnection);
-                            cmd.Parameters.AddWithValue("@database", database);
-                            // BACKUP TO DISK writes the file from the SQL Server machine's point
-                            // of view. The Directory.Exists check above only looks at this
-                            // machine.
-                            cmd.Parameters.AddWithValue("@disk", path + name);
-                            // A value of 0 means no command timeout, so a large backup is never
-                            // cut off by the client.
-                            cmd.CommandTimeout = 0;
-                            cmd.ExecuteNonQuery();
-                            sqlConnection.Close();
+                                using (SqlCommand cmd = new SqlCommand(Script, sqlConnection))
+                                {
+                                    cmd.Parameters.AddWithValue("@database", database);
+                                    // BACKUP TO DISK writes the file from the SQL Server machine's point
+                                    // of view. The Directory.Exists check above only looks at this
+                                    // machine.
+                                    cmd.Parameters.AddWithValue("@disk", path + name);
+                                    // A value of 0 means no command timeout, so a large backup is never
+                                    // cut off by the client.
+                                    cmd.CommandTimeout = 0;
+                                    cmd.ExecuteNonQuery();
+                                }
+                                sqlConnection.Close();
+                            }
 
                             UpdateStatus("Backup database successfull...");
                         }
