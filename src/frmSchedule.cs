@@ -237,21 +237,21 @@ namespace ELLATRA.AutoBackup
             // This queries the database and does not see rows added to the context but not yet
             // saved. Each key must be written only once per SaveChanges, or a duplicate row is
             // added.
-            var exists = db.Configs.Where(i => i.Key == key).Take(1).SingleOrDefault();
-            if (exists == null)
+            var config = db.Configs.Where(i => i.Key == key).Take(1).SingleOrDefault();
+            if (config == null)
             {
-                exists = new Config
+                config = new Config
                 {
                     Key = key,
                     Content = value
                 };
-                exists.CreatedDate = DateTime.Now;
-                db.Configs.Add(exists);
+                config.CreatedDate = DateTime.Now;
+                db.Configs.Add(config);
             }
             else
             {
-                exists.Content = value;
-                exists.UpdatedDate = DateTime.Now;
+                config.Content = value;
+                config.UpdatedDate = DateTime.Now;
             }
         }
 
@@ -334,9 +334,9 @@ namespace ELLATRA.AutoBackup
                 // ticks.
                 if (checkbox.Checked && DateTime.Now.Hour == time.Time.Hour)
                 {
-                    string ToHour = string.Format("{0:HH:mm}", DateTime.Now);
-                    string TimeHour = string.Format("{0:HH:mm}", time.Time);
-                    if (ToHour == TimeHour)
+                    string currentTime = string.Format("{0:HH:mm}", DateTime.Now);
+                    string scheduledTime = string.Format("{0:HH:mm}", time.Time);
+                    if (currentTime == scheduledTime)
                     {
                         ExecAutoBackup();
                     }          
@@ -349,14 +349,14 @@ namespace ELLATRA.AutoBackup
         {
             List<DateTime> datetimes = new List<DateTime>();
             DayOfWeek day = DateTime.Today.DayOfWeek;
-            DateTime DateSelected = DateTime.Today;
+            DateTime today = DateTime.Today;
 
             // The loop covers 8 days, today through the same weekday next week. That way a slot
             // already past today still appears once more, seven days on. With at least one slot
             // checked, the list always holds a time later than now.
             for (int i = 0; i < 8; i++)
             {
-                DateTime date = DateSelected.AddDays(i);
+                DateTime date = today.AddDays(i);
 
                 // DayOfWeek runs from Sunday = 0 to Saturday = 6. Incrementing past Saturday gives
                 // 7, so it is reset to Sunday. For example, starting on Thursday (4): i=2 is
@@ -431,9 +431,9 @@ namespace ELLATRA.AutoBackup
             {
                 // Takes the earliest occurrence strictly after now. A slot at exactly this minute
                 // today is skipped in favour of a later one.
-                DateTime NextExecution = datetimes.Where(i => i > DateTime.Now).OrderBy(i => i).Take(1).SingleOrDefault();
+                DateTime nextExecution = datetimes.Where(i => i > DateTime.Now).OrderBy(i => i).Take(1).SingleOrDefault();
                 // Long date plus 12-hour time, e.g. "02:30 PM".
-                lblNextExecution.Text = string.Format("{0:D} {0:hh:mm tt}", NextExecution);
+                lblNextExecution.Text = string.Format("{0:D} {0:hh:mm tt}", nextExecution);
             }
             else
             {
@@ -482,11 +482,11 @@ namespace ELLATRA.AutoBackup
                         // one wins. If none match, the name stays empty.
                         foreach (var item in settings.Split(';'))
                         {
-                            var splistSetting = item.Split('=');
+                            var splitSetting = item.Split('=');
 
                             if (item.Contains("Initial Catalog"))
                             {
-                                database = splistSetting[1];
+                                database = splitSetting[1];
                             }
                         }
                         // Hyphens in the database name become underscores, and a timestamp down to
