@@ -27,7 +27,7 @@ namespace ELLATRA.AutoBackup
             FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
             folderBrowserDialog.Description = "Select the directory that you want to use as the default.";
             folderBrowserDialog.ShowNewFolderButton = true;
-            DialogResult result = folderBrowserDialog.ShowDialog();
+            folderBrowserDialog.ShowDialog();
 
             // Cancelling leaves SelectedPath empty, so the current folder is kept.
             if (folderBrowserDialog.SelectedPath.IsEmpty())
@@ -270,7 +270,7 @@ namespace ELLATRA.AutoBackup
             {
                 if (lblFolderPath.Text.HasValue())
                 {
-                    System.Diagnostics.Process.Start(lblFolderPath.Text);
+                    Process.Start(lblFolderPath.Text);
                 }
                 else
                 {
@@ -459,7 +459,7 @@ namespace ELLATRA.AutoBackup
 
                 // Without the trailing backslash, path + name would join the folder and file names
                 // into one.
-                if (!path.EndsWith("\\")) { path += "\\"; };
+                if (!path.EndsWith("\\")) { path += "\\"; }
 
                 UpdateStatus("Backup database, please waiting...");
 
