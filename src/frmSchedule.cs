@@ -291,32 +291,32 @@ namespace ELLATRA.AutoBackup
             switch (DateTime.Today.DayOfWeek)
             {
                 case DayOfWeek.Monday:
-                    IsExecuteBackup(chkMonday1, timeMonday1);
-                    IsExecuteBackup(chkMonday2, timeMonday2);
+                    ExecuteBackupIfDue(chkMonday1, timeMonday1);
+                    ExecuteBackupIfDue(chkMonday2, timeMonday2);
                     break;
                 case DayOfWeek.Tuesday:
-                    IsExecuteBackup(chkTuesday1, timeTuesday1);
-                    IsExecuteBackup(chkTuesday2, timeTuesday2);
+                    ExecuteBackupIfDue(chkTuesday1, timeTuesday1);
+                    ExecuteBackupIfDue(chkTuesday2, timeTuesday2);
                     break;
                 case DayOfWeek.Wednesday:
-                    IsExecuteBackup(chkWed1, timeWed1);
-                    IsExecuteBackup(chkWed2, timeWed2);
+                    ExecuteBackupIfDue(chkWed1, timeWed1);
+                    ExecuteBackupIfDue(chkWed2, timeWed2);
                     break;
                 case DayOfWeek.Thursday:
-                    IsExecuteBackup(chkThur1, timeThur1);
-                    IsExecuteBackup(chkThur2, timeThur2);
+                    ExecuteBackupIfDue(chkThur1, timeThur1);
+                    ExecuteBackupIfDue(chkThur2, timeThur2);
                     break;
                 case DayOfWeek.Friday:
-                    IsExecuteBackup(chkFriday1, timeFriday1);
-                    IsExecuteBackup(chkFriday2, timeFriday2);
+                    ExecuteBackupIfDue(chkFriday1, timeFriday1);
+                    ExecuteBackupIfDue(chkFriday2, timeFriday2);
                     break;
                 case DayOfWeek.Saturday:
-                    IsExecuteBackup(chkSat1, timeSat1);
-                    IsExecuteBackup(chkSat2, timeSat2);
+                    ExecuteBackupIfDue(chkSat1, timeSat1);
+                    ExecuteBackupIfDue(chkSat2, timeSat2);
                     break;
                 case DayOfWeek.Sunday:
-                    IsExecuteBackup(chkSun1, timeSun1);
-                    IsExecuteBackup(chkSun2, timeSun2);
+                    ExecuteBackupIfDue(chkSun1, timeSun1);
+                    ExecuteBackupIfDue(chkSun2, timeSun2);
                     break;
             }
         }
@@ -325,7 +325,7 @@ namespace ELLATRA.AutoBackup
         /// Exceptions are swallowed here so a failure on the first slot does not stop the second
         /// slot from being checked.
         /// </summary>
-        private void IsExecuteBackup(CheckEdit checkbox, TimeEdit time)
+        private void ExecuteBackupIfDue(CheckEdit checkbox, TimeEdit time)
         {
             try
             {
